@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using System.Linq;
+using FensaLor.ValsaTra.Configuration;
+using FensaLor.Common;
+using FensaLor.ValsaTra;
+
+/// <summary>
+/// Builds a filled copy of a routing criteria template from the values found on a source object.
+/// </summary>
+public static class CDRoutingMatchingCriteriaExtension
+{
+    /// <summary>
+    /// Returns null when the template is null. The result always takes the stream type name and
+    /// criteria straight from the template.
+    /// </summary>
+    public static CDRoutingMatchingCriteria FillRoutingMatchingCriteria<T>(this T objRef, 
+        CDRoutingMatchingCriteria routingMatchingCriteriaRef)
+    {
+        if (routingMatchingCriteriaRef == null)
+        {
+            return null;
+        }
+
+        var resultCriteria = new CDRoutingMatchingCriteria()
+        {
+            StreamTypeMatchingCriteriaName = routingMatchingCriteriaRef.StreamTypeMatchingCriteriaName,
+            StreamTypeMatchingCriteria = routingMatchingCriteriaRef.StreamTypeMatchingCriteria
+        };
+
+        if (routingMatchingCriteriaRef.MultipleMatchingCriteriaSet != null)
+        {
+            List<CDMultipleMatchingCriteria> multipleMatchingCriteriaSetRef = 
+                new List<CDMultipleMatchingCriteria>();
+
+            foreach (var multipleCriteriaRef in routingMatchingCriteriaRef.MultipleMatchingCriteriaSet)
+            {
+                // Criteria with no property names are dropped, and so are criteria whose lookup on
+                // objRef returns null. The remaining ones keep their parent type and carry the
+                // filled values.
+                var matchingCriteriaSetFilled = 
+                    multipleCriteriaRef.MatchingCriteriaSet
+                    .Where(matchingCriteria => matchingCriteria.PropertyValueNameSet != null)
+                    .Select(matchingCriteria => 
+                        new
+                        {
+                            matchingCriteria,
+                            propertyValueNameSetFilled =
+                                objRef.FindAllPropertyValueNameSetByPropertyNameSetAndParentType<T>(
+                                matchingCriteria.PropertyValueNameSet.ToArray(),
+                                matchingCriteria.ROMC_ParentType)
+                        })
+                    .Where(a => a.propertyValueNameSetFilled != null)
+                    .Select(a => new CDMatchingCriteria()
+                   {
+                       PropertyValueNameSet = a.propertyValueNameSetFilled.ToList(),
+                       ROMC_ParentType = a.matchingCriteria.ROMC_ParentType
+                   }).ToList();
+
+                // This overwrites MatchingCriteriaSet on the template's own entry, and that same
+                // entry object is added to the result. The caller's template therefore ends up
+                // holding the filled values too.
+                multipleCriteriaRef.MatchingCriteriaSet = matchingCriteriaSetFilled;
+                multipleMatchingCriteriaSetRef.Add(multipleCriteriaRef);
+            }
+            // When the template has no multiple set, the result's multiple set stays unassigned.
+            resultCriteria.MultipleMatchingCriteriaSet = multipleMatchingCriteriaSetRef;
+        }
+
+        return resultCriteria;
+    }
+}

@@ -1,0 +1,6 @@
+using System.ServiceModel; 
+using System.ServiceModel.Channels; 
+ 
+namespace FensaLor.ValsaTra.Cargowise 
+{
+} 

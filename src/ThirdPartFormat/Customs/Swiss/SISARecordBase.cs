@@ -1,0 +1,58 @@
+namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Base for fixed-width records. The fields are concatenated with no separator.
+    /// </summary>
+    public abstract class SISARecordBase
+    {
+        public string RecordName { get; set; }
+
+        public bool Required { get; set; }
+
+        /// <summary>
+        /// Must be set before ToFlatLine is called; otherwise the foreach throws
+        /// NullReferenceException.
+        /// </summary>
+        public List<SisaRecordField> RecordFieldSet { get; set; }
+
+        public string RecordDescription { get; set; }
+
+        public int RecordLength { get; set; }
+
+        /// <summary>
+        /// Returns the fields in list order. RecordLength is not checked against the result, and
+        /// longer values are not cut.
+        /// </summary>
+        public string ToFlatLine()
+        {
+            string flatLine = string.Empty;
+
+            foreach (var item in RecordFieldSet)
+            {
+                string value = item.Value;
+
+                if (item.Value != null && item.Value.Length < item.Length)
+                {
+                    // Only a DefaultValue of exactly "0" triggers left zero padding. For example,
+                    // "42" with Length 5 becomes "00042".
+                    if(item.DefaultValue== "0")
+                    {
+                        value = item.Value.PadLeft(item.Length, item.DefaultValue[0]);
+                    }
+                    else
+                    {
+                        // Any other DefaultValue, null included, gives right padding with spaces.
+                        // For example, "AB" with Length 4 becomes "AB  ".
+                        value = item.Value.PadRight(item.Length, ' ');
+                    }
+                }
+                // A null Value adds nothing, which shortens the record by that field's Length.
+                flatLine += value;
+            }
+
+            return flatLine;
+        }
+    }
+}

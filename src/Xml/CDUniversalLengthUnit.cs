@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+
+namespace FensaLor.ValsaTra.Xml
+{
+    /// <summary>
+    /// Lookup pair. Null members are omitted.
+    /// </summary>
+    public class CDUniversalLengthUnit
+    {
+        [XmlElement("Code")]
+        public string Code { get; set; }
+
+        [XmlElement("Description")]
+        public string Description { get; set; }
+    }
+}

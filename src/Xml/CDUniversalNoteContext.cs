@@ -1,0 +1,18 @@
+using System;
+using System.Xml.Serialization;
+
+namespace FensaLor.ValsaTra.Xml
+{
+    /// <summary>
+    /// Null members are omitted rather than written as nil.
+    /// </summary>
+    [Serializable]
+    public class CDUniversalNoteContext
+    {
+        [XmlElement("Code", IsNullable = false)]
+        public string Code { get; set; }
+
+        [XmlElement("Description", IsNullable = false)]
+        public string Description { get; set; }
+    }
+}
