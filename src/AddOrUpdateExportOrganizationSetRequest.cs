@@ -1,7 +1,6 @@
 using FensaLor.ValsaTra;
 using FensaLor.ValsaTra.Configuration;
 using FensaLor.ValsaTra.ExportOrganization;
-using FensaLor.Common;
 
 namespace FensaLor.ValsaTra
 {

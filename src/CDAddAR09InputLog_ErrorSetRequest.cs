@@ -1,5 +1,4 @@
 using FensaLor.ValsaTra.Xml;
-using FensaLor.Common;
 
 namespace FensaLor.ValsaTra
 {

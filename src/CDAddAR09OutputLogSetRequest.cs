@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FensaLor.ValsaTra.Xml;
-using FensaLor.Common;
 
 namespace FensaLor.ValsaTra
 {

@@ -199,4 +199,70 @@ namespace FensaLor.ValsaTra
         DatabaseLogging,
         FileLogging
     }
+
+    /// <summary>
+    /// The environment a request runs against; requests that carry it as a string use these names.
+    /// </summary>
+    public enum CDEnvironmentEnum
+    {
+        Production,
+        Test
+    }
+
+    /// <summary>
+    /// The accounting systems the exporter writes ledger files for (ThirdPartFormat Sage100, Sage300
+    /// and Sage1000); the configuration stores the member name as a string.
+    /// </summary>
+    public enum CDAccountingSystemEnum
+    {
+        Sage100,
+        Sage300,
+        Sage1000
+    }
+
+    /// <summary>
+    /// The system an order comes from or goes to.
+    /// </summary>
+    public enum CDERPSystemEnum
+    {
+        CW,
+        Bass
+    }
+
+    /// <summary>
+    /// Selects the serializer that reads a message string.
+    /// </summary>
+    public enum CDDeserializeMethodEnum
+    {
+        XmlSerializer,
+        DataContractSerializer
+    }
+
+    /// <summary>
+    /// The kind of message log, matching the export and import reports.
+    /// </summary>
+    public enum CDLoggingMessageTypeEnum
+    {
+        Export,
+        Import
+    }
+
+    /// <summary>
+    /// The XML document types a file is parsed as, named after their root elements.
+    /// </summary>
+    public enum CDCDXmlTypeEnum
+    {
+        UniversalTransactionBatch,
+        UniversalInterchange,
+        Native,
+        XmlInterchange
+    }
+
+    /// <summary>
+    /// Cost providers, the CostsProvider third parts.
+    /// </summary>
+    public enum CDCostProviderEnum
+    {
+        CostsProvider
+    }
 }

@@ -17,11 +17,11 @@ namespace FensaLor.ValsaTra
 		{
 			if (!string.IsNullOrEmpty(ROMT_InputThirdPartCode))
 			{
-				InputThirdPartCode = (CDThirdPartCodeEnum)Enum.Parse(typeof(CDThirdPartCodeEnum),ROMT_InputThirdPartCode);
+				InputThirdPartCode = (CDThirdPartCodeEnum)System.Enum.Parse(typeof(CDThirdPartCodeEnum),ROMT_InputThirdPartCode);
 			}
 			if (!string.IsNullOrEmpty(ROMT_OutputThirdPartCode))
 			{
-				OutputThirdPartCode = (CDThirdPartCodeEnum)Enum.Parse(typeof(CDThirdPartCodeEnum),ROMT_OutputThirdPartCode);
+				OutputThirdPartCode = (CDThirdPartCodeEnum)System.Enum.Parse(typeof(CDThirdPartCodeEnum),ROMT_OutputThirdPartCode);
 			}
 		}
 

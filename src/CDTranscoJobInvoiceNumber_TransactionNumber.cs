@@ -1,6 +1,5 @@
 #region Using Directives
 using System;
-using Common.Bases;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 #endregion

@@ -1,8 +1,6 @@
 #region Using Directives
 using System;
 using System.Xml.Serialization;
-using Common.Bases.Collections.List;
-using Common.External;
 using Common.Logging;
 using Common;
 using FensaLor.ValsaTra.Xml;

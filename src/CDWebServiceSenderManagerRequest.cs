@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Common.External;
 using FensaLor.ValsaTra.Configuration;
 
 namespace FensaLor.ValsaTra

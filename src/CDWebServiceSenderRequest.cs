@@ -1,5 +1,4 @@
 using System;
-using Common.External;
 
 namespace FensaLor.ValsaTra
 {

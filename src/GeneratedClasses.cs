@@ -950,4 +950,74 @@ using System.Xml.Serialization;
 
     }
 
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.edi.com.au/EnterpriseService/")]
+    public enum TxnLedgerType {
+        
+        /// <remarks/>
+        AR,
+        
+        /// <remarks/>
+        AP,
+        
+        /// <remarks/>
+        JC,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.edi.com.au/EnterpriseService/")]
+    public enum TxnType {
+        
+        /// <remarks/>
+        INV,
+        
+        /// <remarks/>
+        CRD,
+        
+        /// <remarks/>
+        DSB,
+        
+        /// <remarks/>
+        JRJ,
+        
+        /// <remarks/>
+        ACR,
+        
+        /// <remarks/>
+        WIP,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.edi.com.au/EnterpriseService/")]
+    public enum TxnHeaderCashBasisTaxIndicator {
+        
+        /// <remarks/>
+        Y,
+        
+        /// <remarks/>
+        N,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.edi.com.au/EnterpriseService/")]
+    public enum TxnHeaderReceiptPaymentType {
+        
+        /// <remarks/>
+        CHQ,
+        
+        /// <remarks/>
+        CSH,
+        
+        /// <remarks/>
+        EFT,
+    }
+
 #pragma warning restore 1591

@@ -1,6 +1,4 @@
 using System;
-using Common.External.Mail;
-using Common.Bases.Collections.List;
 
 namespace FensaLor.ValsaTra
 {

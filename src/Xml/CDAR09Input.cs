@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Common.Logging;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Common.Bases;
 #endregion
 
 namespace FensaLor.ValsaTra.Xml

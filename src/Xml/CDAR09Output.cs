@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using Common.Bases.Collections.List.Serialization;
 
 namespace FensaLor.ValsaTra.Xml
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using FensaLor.ValsaTra.ExportTransaction;
-using Common.Bases;
 using System.Xml;
 
 namespace FensaLor.ValsaTra.Xml

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Common.Logging;
-using FensaLor.ValsaTra.SourceTransaction;
-using Common.Bases;
 using System.Xml;
 
 namespace FensaLor.ValsaTra.Xml

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Common.Logging;
-using Common.Bases;
 
 namespace FensaLor.ValsaTra.Xml
 {

@@ -3,7 +3,6 @@ namespace FensaLor.ValsaTra.Xml
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using CargoWise.eHub.Common;
 
     /// <summary>
     /// Root element of a native message, serialized in the 2011/11 native schema namespace; child

@@ -1,4 +1,4 @@
-using CargoWise.eHub.Common.Extensions;
+using FensaLor.ValsaTra.Cargowise;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

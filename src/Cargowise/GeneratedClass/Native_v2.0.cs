@@ -12,7 +12,7 @@ namespace FensaLor.ValsaTra.Cargowise.GeneratedClass {
         
         private NativeHeader headerField;
         
-        private NativeBody bodyField;
+        private FensaLor.ValsaTra.Xml.CDNativeBody bodyField;
         
         private string versionField;
         
@@ -27,7 +27,7 @@ namespace FensaLor.ValsaTra.Cargowise.GeneratedClass {
         }
         
         /// <remarks/>
-        public NativeBody Body {
+        public FensaLor.ValsaTra.Xml.CDNativeBody Body {
             get {
                 return this.bodyField;
             }

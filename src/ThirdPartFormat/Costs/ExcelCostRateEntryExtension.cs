@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using FensaLor.ValsaTra.Cargowise.Entities;
 using FensaLor.ValsaTra.Cargowise.Structs;
 
 namespace FensaLor.ValsaTra.ThirdPartFormat.Costs

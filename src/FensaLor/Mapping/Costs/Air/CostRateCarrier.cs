@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using FensaLor.ValsaTra;
 using FensaLor.ValsaTra.ThirdPartFormat.Costs;
-using FensaLor.Common;
 
 namespace FensaLor.Mapping.Costs.Air
 {

@@ -1,0 +1,12 @@
+using System;
+
+namespace FensaLor.ValsaTra.Xml
+{
+    /// <summary>
+    /// All members come from CDUniversalCodeDescriptionBase.
+    /// </summary>
+    [Serializable]
+    public class CDUniversalAgentApprovalCategory : CDUniversalCodeDescriptionBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace FensaLor.ValsaTra.Xml
+{
+    /// <summary>
+    /// All members come from CDUniversalCodeNameBase.
+    /// </summary>
+    [Serializable]
+    public class CDUniversalBranch : CDUniversalCodeNameBase
+    {
+    }
+}
