@@ -12,9 +12,13 @@ namespace FensaLor.ValsaTra.Cargowise
         [DataMember]
         public CDeHubGatewayMessageInformation HubGatewayMessageInformation { get; set; }
         [DataMember]
-        public string MessageStream { get; set; }
+        public System.IO.Stream MessageStream { get; set; }
         public void Dispose()
         {
+            if (MessageStream != null)
+            {
+                MessageStream.Dispose();
+            }
             MessageStream = null;
         }
     }

@@ -63,8 +63,10 @@ namespace FensaLor.ValsaTra.Cargowise
         {
             int bytesRead = 0;
             bytesRead = stm.Read(buffer, offset, count);
+            // The bytes read stand from offset to end; translation and removal keep to them.
+            int end = offset + bytesRead;
 
-            for (int i = 0; i < bytesRead; i++)
+            for (int i = offset; i < end; i++)
             {
                 bool getNextChar = true;
                 while (getNextChar)
@@ -89,18 +91,18 @@ namespace FensaLor.ValsaTra.Cargowise
                     // No replacement byte, so remove this byte by shifting the others up
                     else
                     {
-                        shiftBytesUp(buffer, i, ref bytesRead);
+                        shiftBytesUp(buffer, i, ref end);
                     }
                 }
             }
 
-            return bytesRead;
+            return end - offset;
         }
 
         // When a byte needs to be removed from a read buffer, this function
         // can be used to shift the bytes in the array up one.
         // startPoint indicates the index to start the shift from.
-        // bytesRead indicates the total number of bytes that have been
+        // bytesRead indicates the end of the bytes that have been
         // read into the buffer thus far.
         private void shiftBytesUp(byte[] buffer, int startPoint, ref int bytesRead)
         {

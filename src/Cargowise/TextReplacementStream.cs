@@ -76,15 +76,15 @@ namespace FensaLor.ValsaTra.Cargowise
       long startPositionInData = Position;
 
       // Example: replacementPosition 10, a 4-character text, and an 8-byte read from 8. Position
-      // becomes 16, the start is offset+2 and the length is min(4, 6) = 4.
+      // becomes 16, the start is 2 past offset and the length is min(4, 6) = 4.
       int bytesActuallyRead = stm.Read(buffer, offset, count);
 
       //check if the data just read overlaps the text to be replaced
       if (this.Position > replacementPosition && startPositionInData < replacementPosition + replacementText.Length)
       {
         //replace the text in the to-be-returned buffer
-        replaceTextInBuffer(buffer,
-          (offset + replacementPosition - startPositionInData),
+        replaceTextInBuffer(buffer, offset,
+          (replacementPosition - startPositionInData),
           Math.Min(replacementText.Length, Position - replacementPosition));
       }
 
@@ -94,15 +94,11 @@ namespace FensaLor.ValsaTra.Cargowise
     /// replace the data in buffer from startLocationInBuffer word, with replacement length of replacementText
     /// </summary>
     /// <param name="buffer">the raw data buffer</param>
-    /// <param name="startLocationInBuffer">the start point to be calculated</param>
+    /// <param name="bufferOffset">where the bytes of this read start in buffer</param>
+    /// <param name="startLocationInBuffer">the start point, counted from bufferOffset</param>
     /// <param name="replacementLength">should be less than length of input text</param>
-    private void replaceTextInBuffer(byte[] buffer, long startLocationInBuffer, long replacementLength)
+    private void replaceTextInBuffer(byte[] buffer, int bufferOffset, long startLocationInBuffer, long replacementLength)
     {
-      if (replacementLength > buffer.Length || (replacementLength > buffer.Length - startLocationInBuffer))
-      {
-        throw new Exception("The buffer has not got enough posidtion to be replaced");
-      }
-
       int offset = 0;
       // A read that starts inside the replacement gives a negative start, so the characters
       // already written are skipped. For a read from 12, offset is 2 and only characters 2 and 3
@@ -112,6 +108,11 @@ namespace FensaLor.ValsaTra.Cargowise
         offset = (int)-startLocationInBuffer;
         replacementLength -= offset;
         startLocationInBuffer = 0;
+      }
+      startLocationInBuffer += bufferOffset;
+      if (replacementLength > buffer.Length - startLocationInBuffer)
+      {
+        throw new Exception("The buffer has not got enough posidtion to be replaced");
       }
       var replexts = this.replacementText.ToCharArray();
       for (int i = 0; i < replacementLength; i++)

@@ -60,8 +60,25 @@ namespace FensaLor.ValsaTra.Cargowise
                                 memStream.SeekBegin();
                                 var msgReader = XmlReader.Create(memStream);
                                 msgReader.MoveToContent();
-                                var newMessage = new CDeHubGatewayMessage();
+                                Guid trackingId;
+                                Guid.TryParse(ReadAttributeValue(msgReader, "TrackingID"), out trackingId);
+                                MessageSchemaType schemaType;
+                                System.Enum.TryParse(ReadAttributeValue(msgReader, "SchemaType"), out schemaType);
+                                var newMessage = new CDeHubGatewayMessage
+                                {
+                                    HubGatewayMessageInformation = new CDeHubGatewayMessageInformation
+                                    {
+                                        ApplicationCode = ReadAttributeValue(msgReader, "ApplicationCode"),
+                                        ClientID = ReadAttributeValue(msgReader, "ClientID"),
+                                        MessageTrackingID = trackingId,
+                                        SchemaName = ReadAttributeValue(msgReader, "SchemaName"),
+                                        SchemaType = schemaType,
+                                        EmailSubject = ReadAttributeValue(msgReader, "EmailSubject"),
+                                        FileName = ReadAttributeValue(msgReader, "FullFilePath")
+                                    }
+                                };
                                 msgReader.Read();
+                                newMessage.MessageStream = GetContentStream(msgReader);
                                 result.Add(newMessage);
                             }
                         }
@@ -88,6 +105,7 @@ namespace FensaLor.ValsaTra.Cargowise
             {
                 xmlReader.WriteToStream(contentStream);
             }
+            contentStream.SeekBegin();
             return contentStream;
         }
         private string ReadAttributeValue(XmlReader reader, string attributeName)
@@ -106,6 +124,20 @@ namespace FensaLor.ValsaTra.Cargowise
 
         public override void WriteObjectContent(XmlDictionaryWriter writer, object graph)
         {
+            foreach (var message in (IEnumerable<CDeHubGatewayMessage>)graph)
+            {
+                var information = message.HubGatewayMessageInformation;
+                writer.WriteStartElement("Message");
+                WriteAttribute(writer, "ApplicationCode", information.ApplicationCode);
+                WriteAttribute(writer, "ClientID", information.ClientID);
+                WriteAttribute(writer, "TrackingID", information.MessageTrackingID.ToString());
+                WriteAttribute(writer, "SchemaName", information.SchemaName);
+                WriteAttribute(writer, "SchemaType", information.SchemaType.ToString());
+                WriteAttribute(writer, "EmailSubject", information.EmailSubject);
+                WriteAttribute(writer, "FullFilePath", information.FileName);
+                WriteStream(writer, message.MessageStream, information.SchemaType);
+                writer.WriteEndElement();
+            }
         }
 
         public override void WriteStartObject(XmlDictionaryWriter writer, object graph)
