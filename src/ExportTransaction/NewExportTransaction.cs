@@ -97,8 +97,8 @@ namespace FensaLor.ValsaTra.ExportTransaction
         { }
 
         /// <summary>
-        /// This constructor copies every value as given, with no parsing or defaults. The
-        /// isReported argument is accepted but never stored, so ReportedDate stays null here.
+        /// This constructor copies every value as given, with no parsing or defaults; isReported
+        /// is the reporting date.
         /// </summary>
         public NewExportTransaction(
                                     int idBatch,
@@ -143,6 +143,7 @@ namespace FensaLor.ValsaTra.ExportTransaction
             OSTotal = osTotal;
             OSCurrencyCode = osCurrencyCode;
             PostDate = postDate;
+            ReportedDate = isReported;
             ShipmentCreateTime = shipmentCreateTime;
             DueDate = dueDate;
             InvoiceTermCode = invoiceTermCode;

@@ -28,7 +28,7 @@ namespace FensaLor.ValsaTra.ExportTransaction
         /// <summary>
         /// This constructor copies every value as given, like the base copy constructor, plus Id
         /// and LocalTotal. It assigns the fields itself after the base parameterless constructor
-        /// has run. isReported is accepted but not stored.
+        /// has run; isReported is the reporting date.
         /// </summary>
         public SavedExportTransaction(
             Guid id,
@@ -74,6 +74,7 @@ namespace FensaLor.ValsaTra.ExportTransaction
             OSTotal = osTotal;
             OSCurrencyCode = osCurrencyCode;
             PostDate = postDate;
+            ReportedDate = isReported;
             ShipmentCreateTime = shipmentCreateTime;
             DueDate = dueDate;
             InvoiceTermCode = invoiceTermCode;

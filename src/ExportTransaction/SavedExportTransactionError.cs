@@ -18,8 +18,8 @@ namespace FensaLor.ValsaTra.ExportTransaction
         public SavedExportTransactionError() { }
 
         /// <summary>
-        /// reportingDate is passed to the base in the isReported position, which the base does not
-        /// store. Only the ReportingDate property below keeps it.
+        /// reportingDate is passed to the base in the isReported position, which stores it as
+        /// ReportedDate; the ReportingDate property below keeps it too.
         /// </summary>
         public SavedExportTransactionError(
             Guid id,
@@ -81,6 +81,7 @@ namespace FensaLor.ValsaTra.ExportTransaction
             string errorMessage) : base(universalTransaction, idTransaction, idBatch, companyCode)
         {
             ReportingDate = reportingDate;
+            ReportedDate = reportingDate;
             FixingDate = fixingDate;
             ErrorCode = errorCode;
             ErrorMessage = errorMessage;

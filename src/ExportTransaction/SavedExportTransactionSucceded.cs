@@ -24,8 +24,8 @@ namespace FensaLor.ValsaTra.ExportTransaction
         public SavedExportTransactionSucceded() { }
 
         /// <summary>
-        /// reportingDate is passed to the base in the isReported position, which the base does not
-        /// store. It is kept only in ReportingDate below.
+        /// reportingDate is passed to the base in the isReported position, which stores it as
+        /// ReportedDate; it is kept in ReportingDate below too.
         /// </summary>
         public SavedExportTransactionSucceded(
             Guid id,
@@ -83,6 +83,7 @@ namespace FensaLor.ValsaTra.ExportTransaction
             string succededMessage) : base(universalTransaction, idTransaction, idBatch, companyCode)
         {
             ReportingDate = reportingDate;
+            ReportedDate = reportingDate;
             SuccededMessage = succededMessage;
             SuccededCode = succededCode;
         }

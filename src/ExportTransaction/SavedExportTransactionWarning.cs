@@ -74,6 +74,7 @@ namespace FensaLor.ValsaTra.ExportTransaction
         public SavedExportTransactionWarning(CDUniversalTransaction universalTransaction, Guid idTransaction, int idBatch, string companyCode, DateTime reportingDate, string warningCode, string warningMessage) : base(universalTransaction, idTransaction, idBatch, companyCode)
         {
             ReportingDate = reportingDate;
+            ReportedDate = reportingDate;
             WarningMessage = warningMessage;
             WarningCode = warningCode;
         }

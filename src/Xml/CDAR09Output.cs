@@ -14,7 +14,7 @@ namespace FensaLor.ValsaTra.Xml
         /// </summary>
         [XmlElement("Id", IsNullable = false)]
         public Guid Id { get; set; }
-        [XmlElement("FullyPaidDate", IsNullable = false)]
+        [XmlElement("FullyPaidDate", IsNullable = true)]
         public DateTime? FullyPaidDate { get; set; }
         /// <summary>
         /// Stored next to FullyPaidDate as a plain flag.
@@ -43,10 +43,7 @@ namespace FensaLor.ValsaTra.Xml
         public DateTime ReportingDate { get; set; }
         [XmlElement("IsReported", IsNullable = false)]
         public bool IsReported { get; set; }
-        /// <summary>
-        /// The element name must match the existing XML exactly, including its spacing.
-        /// </summary>
-        [XmlElement("Created ", IsNullable = false)]
+        [XmlElement("Created", IsNullable = false)]
         public DateTime Created { get; set; }
         [XmlElement("Modified", IsNullable = false)]
         public DateTime Modified { get; set; }

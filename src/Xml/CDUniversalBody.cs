@@ -15,9 +15,9 @@ namespace FensaLor.ValsaTra.Xml
     public class CDUniversalBody
     {
         /// <summary>
-        /// No namespace is given, so these elements take the namespace of the enclosing element.
+        /// Native elements are in the Native namespace, as CargoWise writes them.
         /// </summary>
-        [XmlElement("Native")]
+        [XmlElement("Native", Namespace = "http://www.cargowise.com/Schemas/Native/2011/11")]
         public List<Native> NativeSet { get; set; }
 
         /// <summary>

@@ -27,10 +27,7 @@ namespace FensaLor.ValsaTra.Xml
         [XmlElement("GrossWeight", IsNullable = false)]
         public decimal GrossWeight { get; set; }
 
-        /// <summary>
-        /// The element name LenghtUnit must stay spelled this way to match the XML.
-        /// </summary>
-        [XmlElement("LenghtUnit", IsNullable = false)]
+        [XmlElement("LengthUnit", IsNullable = false)]
         public CDUniversalUnit LenghtUnit { get; set; }
 
         /// <summary>

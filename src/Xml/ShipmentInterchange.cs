@@ -858,11 +858,9 @@ namespace FensaLor.ValsaTra.Xml.UniversalXml.Requests
         public FileStream DocumentStream { get; set; }
         public CDUniversalCodeDescription DocumentType { get; set; }
         /// <summary>
-        /// IsPublished is an internal field, not a property. Code outside this assembly cannot set
-        /// it, so for those callers it stays false and every document they attach goes out as
-        /// unpublished.
+        /// Whether the attached document goes out as published.
         /// </summary>
-        internal bool IsPublished;
+        public bool IsPublished { get; set; }
     }
 
     public class CreateXUERequest
