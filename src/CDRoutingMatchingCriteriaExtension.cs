@@ -56,11 +56,9 @@ public static class CDRoutingMatchingCriteriaExtension
                        ROMC_ParentType = a.matchingCriteria.ROMC_ParentType
                    }).ToList();
 
-                // This overwrites MatchingCriteriaSet on the template's own entry, and that same
-                // entry object is added to the result. The caller's template therefore ends up
-                // holding the filled values too.
-                multipleCriteriaRef.MatchingCriteriaSet = matchingCriteriaSetFilled;
-                multipleMatchingCriteriaSetRef.Add(multipleCriteriaRef);
+                // The filled criteria go into a new entry, so the caller's template is left as it
+                // was.
+                multipleMatchingCriteriaSetRef.Add(new CDMultipleMatchingCriteria() { MatchingCriteriaSet = matchingCriteriaSetFilled });
             }
             // When the template has no multiple set, the result's multiple set stays unassigned.
             resultCriteria.MultipleMatchingCriteriaSet = multipleMatchingCriteriaSetRef;

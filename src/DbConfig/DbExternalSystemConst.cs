@@ -17,8 +17,7 @@ namespace FensaLor.ValsaTra.DbConfig
 
             ExternalSystCode = externalSystCode;
             OwnerCode = ownerLicenseCode;
-            // LoadObj runs before any rows are loaded here, so Tobj starts as a freshly created T.
-            Tobj = LoadObj();
+            Tobj = obj;
 
             if (externalSystCode == null)
                 throw new ArgumentNullException("externalSystCode");
