@@ -285,9 +285,9 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
         }
 
         /// <summary>
-        /// Every transit field is copied straight from the declaration without padding or
-        /// conversion. Any length or format rules must therefore already hold in the declaration
-        /// data.
+        /// The transit fields are copied straight from the declaration without padding or
+        /// conversion, the countries aside. Any length or format rules must therefore already hold
+        /// in the declaration data.
         /// </summary>
         private static void FillSISA_EAHRecord(this ELRITROCustomsDeclaration elritroCustomsDeclaration, SISA_EAHRecord eahRecord)
         {
@@ -304,9 +304,10 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
             SisaRecordField sisaOptfieldEAH19TCode = eahRecord.RecordFieldSet.First(r => 19 == r.Position);
             sisaOptfieldEAH19TCode.Value = elritroCustomsDeclaration.T_Code;
             SisaRecordField sisaOptfieldEAH24PortOfOrigin = eahRecord.RecordFieldSet.First(r => 24 == r.Position);
-            sisaOptfieldEAH24PortOfOrigin.Value = elritroCustomsDeclaration.PortOfOrigin;
+            // The departure and destination countries are the first two letters of the ports.
+            sisaOptfieldEAH24PortOfOrigin.Value = elritroCustomsDeclaration.PortOfOrigin.Substring(0, 2);
             SisaRecordField sisaOptfieldEAH26PortOfDestination = eahRecord.RecordFieldSet.First(r => 26 == r.Position);
-            sisaOptfieldEAH26PortOfDestination.Value = elritroCustomsDeclaration.PortOfDestination;
+            sisaOptfieldEAH26PortOfDestination.Value = elritroCustomsDeclaration.PortOfDestination.Substring(0, 2);
             SisaRecordField sisaOptfieldEAH28GoodsAuthorizedSite = eahRecord.RecordFieldSet.First(r => 28 == r.Position);
             sisaOptfieldEAH28GoodsAuthorizedSite.Value = elritroCustomsDeclaration.GoodsAuthorizedSite;
             SisaRecordField sisaOptfieldEAH45DepartureCustomsOffice = eahRecord.RecordFieldSet.First(r => 45 == r.Position);
@@ -421,7 +422,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
                     // assigned afterwards through the same reference.
                     gosRecordSet.Add(gosRecord);
 
-                    FillSISA_EPARecord(elritroCustomsDeclaration.PackineLineSet, epaRecordSet, elritroCustomsDeclaration.CustomsPackingTypeMappingItemSet);
+                    FillSISA_EPARecord(new List<CDUniversalPackingLine> { packingLine }, epaRecordSet, elritroCustomsDeclaration.CustomsPackingTypeMappingItemSet);
                     gosRecord.EPAList = epaRecordSet.ToList();
                 }
             }

@@ -31,24 +31,24 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
 
             foreach (var item in RecordFieldSet)
             {
-                string value = item.Value;
+                // A null Value fills its field's width like an empty one.
+                string value = item.Value ?? string.Empty;
 
-                if (item.Value != null && item.Value.Length < item.Length)
+                if (value.Length < item.Length)
                 {
                     // Only a DefaultValue of exactly "0" triggers left zero padding. For example,
                     // "42" with Length 5 becomes "00042".
                     if(item.DefaultValue== "0")
                     {
-                        value = item.Value.PadLeft(item.Length, item.DefaultValue[0]);
+                        value = value.PadLeft(item.Length, item.DefaultValue[0]);
                     }
                     else
                     {
                         // Any other DefaultValue, null included, gives right padding with spaces.
                         // For example, "AB" with Length 4 becomes "AB  ".
-                        value = item.Value.PadRight(item.Length, ' ');
+                        value = value.PadRight(item.Length, ' ');
                     }
                 }
-                // A null Value adds nothing, which shortens the record by that field's Length.
                 flatLine += value;
             }
 

@@ -497,7 +497,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
                         FieldDescription = "Destinataire Numero TVA",
                         FieldName = "DHDConVaNu ",
                         Position = 752,
-                        Length = 8
+                        Length = 12
                     },
                 new SisaRecordField
                     {

@@ -18,9 +18,6 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
             // The last field ends at column 269 (269 + 1 - 1), while RecordLength says 266, so the
             // listed fields run 3 columns past the declared length.
             this.RecordLength = 266;
-            // Positions are not contiguous everywhere: the invoice value at 118 with length 17
-            // overlaps the currency at 133, and the gross mass at 156 leaves a gap after the rate
-            // that ends at 151.
             this.RecordFieldSet = new List<SisaRecordField>
             {
                 new SisaRecordField
@@ -96,7 +93,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
                         FieldDescription = "Valeur facture ",
                         FieldName = "DHEInvValue ",
                         Position = 118,
-                        Length = 17
+                        Length = 15
                     },
                 new SisaRecordField
                     {
@@ -117,7 +114,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
                         FieldDescription = "Invoice currency rate",
                         FieldName = "DHEInvCurrRate ",
                         Position = 144,
-                        Length = 8
+                        Length = 12
                     },
                 new SisaRecordField
                     {
@@ -131,7 +128,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
                         FieldDescription = "Masse nette du declaration ",
                         FieldName = "DHETSnema ",
                         Position = 166,
-                        Length = 2
+                        Length = 12
                     },
                 new SisaRecordField
                     {

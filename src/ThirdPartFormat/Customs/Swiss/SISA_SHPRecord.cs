@@ -137,7 +137,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
                     FieldDescription="Internal reference 1",
                     FieldName="SHPINTR1",
                     Position=132,
-                    Length=35
+                    Length=32
                 },
                 new SisaRecordField
                 {
