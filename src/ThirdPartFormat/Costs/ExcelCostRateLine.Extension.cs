@@ -127,14 +127,14 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Costs
                 .Select(a => new { a, currencyCode = !string.IsNullOrEmpty(a.excelCostRateLine.Currency) ? a.excelCostRateLine.Currency : companyCurrencyCode })
                 .Select(a => new NativeRateRateEntryRateLines
                 {
-                    Action = Action.MERGE,
+                    Action = FensaLor.ValsaTra.Cargowise.GeneratedClass.Action.MERGE,
                     ActionSpecified = true,
                     AccChargeCode = new NativeRateRateEntryRateLinesAccChargeCode
                     {
                         Code = a.a.excelCostRateLine.AccChargeCode,
                         GlbCompany = new NativeRateRateEntryRateLinesAccChargeCodeGlbCompany
                         {
-                            Action = Action.MERGE,
+                            Action = FensaLor.ValsaTra.Cargowise.GeneratedClass.Action.MERGE,
                             ActionSpecified = true,
                             Code = companyCode
                         }

@@ -48,13 +48,12 @@ namespace FensaLor.Mapping.Costs.Air
         {
             RateEntries = new List<ExcelCostRateEntry>();
             // Each configuration record passes only its transport mode and the whole configuration
-            // set. Every pass feeds the previous result back in and replaces RateEntries with what
-            // comes out.
+            // set; the entries of every mode are added to RateEntries.
             foreach (ExcelCarrierCostRateEntryConfiguration configRecord in CostRateConfigurationEntrySet)
             {
-                RateEntries = RateEntries.FillExcelCostRateEntrySet(fileName,
+                RateEntries.AddRange(RateEntries.FillExcelCostRateEntrySet(fileName,
                     configRecord.TransportMode,
-                    CostRateConfigurationEntrySet).ToList();
+                    CostRateConfigurationEntrySet));
             }
         }
     }
