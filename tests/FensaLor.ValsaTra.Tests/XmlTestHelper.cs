@@ -1,6 +1,9 @@
 using System.IO;
 using System.Xml.Serialization;
 
+// Several tests watch the temporary folder or a loopback port, so the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace FensaLor.ValsaTra.Tests
 {
     internal static class XmlTestHelper
