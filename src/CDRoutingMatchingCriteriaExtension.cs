@@ -57,8 +57,13 @@ public static class CDRoutingMatchingCriteriaExtension
                    }).ToList();
 
                 // The filled criteria go into a new entry, so the caller's template is left as it
-                // was.
-                multipleMatchingCriteriaSetRef.Add(new CDMultipleMatchingCriteria() { MatchingCriteriaSet = matchingCriteriaSetFilled });
+                // was; the entry keeps the routing input and output it belongs to.
+                multipleMatchingCriteriaSetRef.Add(new CDMultipleMatchingCriteria()
+                {
+                    ROMM_ROIR = multipleCriteriaRef.ROMM_ROIR,
+                    ROMM_ROOR = multipleCriteriaRef.ROMM_ROOR,
+                    MatchingCriteriaSet = matchingCriteriaSetFilled
+                });
             }
             // When the template has no multiple set, the result's multiple set stays unassigned.
             resultCriteria.MultipleMatchingCriteriaSet = multipleMatchingCriteriaSetRef;

@@ -69,7 +69,7 @@ namespace FensaLor.ValsaTra.Cargowise
             for (int i = offset; i < end; i++)
             {
                 bool getNextChar = true;
-                while (getNextChar)
+                while (getNextChar && i < end)
                 {
                     Nullable<int> decodeResult = tryGetDecodeResult(buffer[i]);
                     int res = decodeResult.GetValueOrDefault();

@@ -11,6 +11,7 @@ namespace FensaLor.ValsaTra.ExportTransaction
     /// KnownType lets DataContractSerializer accept a SavedExportTransaction (and its own known
     /// subtypes) wherever this abstract type is declared.
     /// </summary>
+    [Serializable]
     [KnownType(typeof(SavedExportTransaction))]
     public abstract class NewExportTransaction
     {

@@ -1,3 +1,4 @@
+using System;
 using System.Xml.Serialization;
 
 namespace FensaLor.ValsaTra.Xml
@@ -5,6 +6,7 @@ namespace FensaLor.ValsaTra.Xml
     /// <summary>
     /// Code and name pair. Members are virtual so subclasses can redeclare the element mapping.
     /// </summary>
+    [Serializable]
     public abstract class CDUniversalCodeNameBase
     {
         /// <summary>

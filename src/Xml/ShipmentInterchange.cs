@@ -841,6 +841,7 @@ namespace FensaLor.ValsaTra.Xml.UniversalXml
     /// An empty marker base class. It gives interchange roots a common type and adds no members of
     /// its own to the XML.
     /// </summary>
+    [Serializable]
     public abstract class CDUniversalXmlBase
     {
     }

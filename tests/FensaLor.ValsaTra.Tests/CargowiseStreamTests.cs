@@ -33,6 +33,11 @@ namespace FensaLor.ValsaTra.Tests
             Assert.Equal("ABC", Encoding.ASCII.GetString(buffer));
             Assert.Equal(1, stream.Read(buffer, 0, 3));
             Assert.Equal((byte)'D', buffer[0]);
+
+            stream = new DecodingStream(new MemoryStream(Encoding.ASCII.GetBytes("ORD7\r\n\0\0\0")), new byte?[,] { { 0x0D, null }, { 0x00, null } });
+            buffer = new byte[64];
+            Assert.Equal(5, stream.Read(buffer, 0, 64));
+            Assert.Equal("ORD7\n", Encoding.ASCII.GetString(buffer, 0, 5));
         }
 
         [Fact]

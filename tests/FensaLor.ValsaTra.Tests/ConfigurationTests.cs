@@ -23,6 +23,8 @@ namespace FensaLor.ValsaTra.Tests
                 {
                     new CDMultipleMatchingCriteria
                     {
+                        ROMM_ROIR = Guid.NewGuid(),
+                        ROMM_ROOR = Guid.NewGuid(),
                         MatchingCriteriaSet = new List<CDMatchingCriteria>
                         {
                             new CDMatchingCriteria { ROMC_ParentType = "CDUniversalCompany", PropertyValueNameSet = new List<string> { "Code", "Name" } },
@@ -55,6 +57,8 @@ namespace FensaLor.ValsaTra.Tests
             Assert.Equal(new[] { "CH1", "Fret France" }, filledAgain.MultipleMatchingCriteriaSet[0].MatchingCriteriaSet[0].PropertyValueNameSet);
             Assert.Equal(new[] { "Code", "Name" }, template.MultipleMatchingCriteriaSet[0].MatchingCriteriaSet[0].PropertyValueNameSet);
             Assert.Equal(4, template.MultipleMatchingCriteriaSet[0].MatchingCriteriaSet.Count);
+            Assert.Equal(template.MultipleMatchingCriteriaSet[0].ROMM_ROIR, filled.MultipleMatchingCriteriaSet[0].ROMM_ROIR);
+            Assert.Equal(template.MultipleMatchingCriteriaSet[0].ROMM_ROOR, filled.MultipleMatchingCriteriaSet[0].ROMM_ROOR);
             Assert.Null(batch.FillRoutingMatchingCriteria(null));
             Assert.Null(batch.FillRoutingMatchingCriteria(new CDRoutingMatchingCriteria()).MultipleMatchingCriteriaSet);
         }
@@ -201,6 +205,25 @@ namespace FensaLor.ValsaTra.Tests
             Assert.Equal(CDAccountingSystemEnum.Sage1000, Assert.Single(read.AccountingSystemSetForTCChargeCode));
             Assert.Equal("INV1~@!AR~@!ORG", read.SpecificTransactionUnicityKeySet.Single().ToDbKeyTransaction());
             Assert.Equal("^CASS", read.CassInvoiceRecognitionPattern);
+
+            var errors = RoundTrip(new CDGetExportTransactionErrorSetResponse { NbResult = 2, ExportTransactionErrorSet = new[] { new SavedExportTransactionError { Id = Guid.NewGuid(), Ledger = "AR", ErrorCode = "E1" }, new SavedExportTransactionError { TransactionNumber = "INV2" } } });
+            Assert.Equal("AR", errors.ExportTransactionErrorSet[0].Ledger);
+            Assert.Equal("E1", errors.ExportTransactionErrorSet[0].ErrorCode);
+            Assert.Equal("INV2", errors.ExportTransactionErrorSet[1].TransactionNumber);
+            Assert.Equal("W1", RoundTrip(new CDGetExportTransactionWarningSetResponse { ExportTransactionWarningSet = new[] { new SavedExportTransactionWarning { WarningCode = "W1" } } }).ExportTransactionWarningSet[0].WarningCode);
+            Assert.Equal(12.5m, RoundTrip(new CDGetExportTransactionSetResponse { ExportTransactionSet = new[] { new SavedExportTransactionSucceded { OSTotal = 12.5m } } }).ExportTransactionSet[0].OSTotal);
+            var batch = RoundTrip(new CDExportTransactionFilterRequest { UniversalTransactionBatch = XmlTransactionTests.ReadBatch() }).UniversalTransactionBatch;
+            Assert.Equal("FR1", batch.TransactionBatch.DataContext.Company.Code);
+            Assert.Equal("INV-1", batch.TransactionBatch.TransactionCollection[0].Number);
+        }
+
+        private static T RoundTrip<T>(T value)
+        {
+            var serializer = new DataContractSerializer(typeof(T));
+            var stream = new MemoryStream();
+            serializer.WriteObject(stream, value);
+            stream.Position = 0;
+            return (T)serializer.ReadObject(stream);
         }
     }
 }
