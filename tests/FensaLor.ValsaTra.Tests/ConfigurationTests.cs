@@ -188,12 +188,7 @@ namespace FensaLor.ValsaTra.Tests
                 SpecificTransactionUnicityKeySet = new List<TransactionUnicityKey> { new TransactionUnicityKey("INV1", "AR", "ORG") },
                 CassInvoiceRecognitionPattern = "^CASS"
             };
-            var serializer = new DataContractSerializer(typeof(CDExportRequest), new[] { typeof(List<CDAccountingSystemEnum>), typeof(List<TransactionUnicityKey>) });
-            var stream = new MemoryStream();
-            serializer.WriteObject(stream, request);
-            stream.Position = 0;
-
-            var read = (CDExportRequest)serializer.ReadObject(stream);
+            var read = RoundTrip(request, typeof(List<CDAccountingSystemEnum>), typeof(List<TransactionUnicityKey>));
 
             Assert.True(read.IsJCExported);
             Assert.Equal("FR1", read.CompanyInformation.CompanyCode);
@@ -217,9 +212,9 @@ namespace FensaLor.ValsaTra.Tests
             Assert.Equal("INV-1", batch.TransactionBatch.TransactionCollection[0].Number);
         }
 
-        private static T RoundTrip<T>(T value)
+        private static T RoundTrip<T>(T value, params Type[] knownTypes)
         {
-            var serializer = new DataContractSerializer(typeof(T));
+            var serializer = new DataContractSerializer(typeof(T), knownTypes);
             var stream = new MemoryStream();
             serializer.WriteObject(stream, value);
             stream.Position = 0;
