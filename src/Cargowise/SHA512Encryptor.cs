@@ -15,13 +15,15 @@ namespace FensaLor.ValsaTra.Cargowise
         {
             // Output is hyphen-separated uppercase hex, so 64 hash bytes give 191 characters.
             // Encoding.Default ties the result to the machine's ANSI code page.
-            var hashProvider = new SHA512CryptoServiceProvider();
-            // compute the hash 
-            byte[] bytes = Encoding.Default.GetBytes(data);
+            using (var hashProvider = new SHA512CryptoServiceProvider())
+            {
+                // compute the hash 
+                byte[] bytes = Encoding.Default.GetBytes(data);
 
-            // convert the byte array into a string
-            var result = BitConverter.ToString(hashProvider.ComputeHash(bytes));
-            return result;
+                // convert the byte array into a string
+                var result = BitConverter.ToString(hashProvider.ComputeHash(bytes));
+                return result;
+            }
         }  
 
     }

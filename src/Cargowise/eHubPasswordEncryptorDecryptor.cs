@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
@@ -7,8 +8,9 @@ namespace FensaLor.ValsaTra.Cargowise
 {
     public static class eHubPasswordEncryptorDecryptor
     {
-        static byte[] IV = Encoding.ASCII.GetBytes("IV_PLACEHOLDER16");
-        static byte[] Key = Encoding.ASCII.GetBytes("KEY_PLACEHOLDER_0123456789ABCDEF");
+        // The key and IV are settings of the calling program's configuration, not of the binary.
+        static byte[] IV => Encoding.ASCII.GetBytes(ConfigurationManager.AppSettings["eHubPasswordIV"]);
+        static byte[] Key => Encoding.ASCII.GetBytes(ConfigurationManager.AppSettings["eHubPasswordKey"]);
 
         public static string Encrypt(eHubPasswordData passwordData)
         {
@@ -44,8 +46,12 @@ namespace FensaLor.ValsaTra.Cargowise
                     using (CryptoStream cryptoStream = new CryptoStream(memoryStream, transform, CryptoStreamMode.Read))
                     {
                         byte[] byteData = new byte[encryptedData.Length];
-                        cryptoStream.Read(byteData, 0, byteData.Length);
-                        decryptedDataAsString = Encoding.Unicode.GetString(byteData).TrimEnd('\0');
+                        int read = 0, count;
+                        while ((count = cryptoStream.Read(byteData, read, byteData.Length - read)) > 0)
+                        {
+                            read += count;
+                        }
+                        decryptedDataAsString = Encoding.Unicode.GetString(byteData, 0, read).TrimEnd('\0');
                     }
                 }
 

@@ -192,9 +192,7 @@ namespace FensaLor.ValsaTra.ExportTransaction
             // whatever the server culture. For example "1,234.50" becomes 1234.50. A null or empty
             // value becomes 0.
             OSTotal = !string.IsNullOrEmpty(universalTransaction.OSTotal) ? Convert.ToDecimal(universalTransaction.OSTotal, new CultureInfo("en-US")) : 0.0M;
-            // OrganizationAddress is dereferenced without a check here, while the
-            // SavedExportTransaction path maps a null address to an empty string.
-            OrganizationCode = universalTransaction.OrganizationAddress.OrganizationCode;
+            OrganizationCode = universalTransaction.OrganizationAddress != null ? universalTransaction.OrganizationAddress.OrganizationCode : string.Empty;
             PostDate = Convert.ToDateTime(universalTransaction.PostDate);
             ShipmentCreateTime = Convert.ToDateTime(universalTransaction.CreateTime);
             // With no Job, the shipment reference is an empty string rather than null.

@@ -99,7 +99,7 @@ namespace FensaLor.ValsaTra.ExportTransaction
 
         /// <summary>
         /// This constructor builds a record from the source transaction under a caller-supplied id.
-        /// Unlike the NewExportTransaction path, it maps a missing OrganizationAddress to an empty
+        /// Like the NewExportTransaction path, it maps a missing OrganizationAddress to an empty
         /// string. It leaves IsThirdPartWebServiceCalled null.
         /// </summary>
         public SavedExportTransaction(

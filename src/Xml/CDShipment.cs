@@ -76,8 +76,8 @@ namespace FensaLor.ValsaTra.Xml {
         [XmlElement("InsuranceValue")]
         public string InsuranceValue { get; set; }
 
-        [XmlElement("InsuranceValueCurrencyOuterPacks")]
-        public CDUniversalCurrency InsuranceValueCurrencyOuterPacks { get; set; }
+        [XmlElement("InsuranceValueCurrency")]
+        public CDUniversalCurrency InsuranceValueCurrency { get; set; }
 
         [XmlElement("InterimReceiptNumber")]
         public string InterimReceiptNumber { get; set; }

@@ -125,11 +125,10 @@ namespace FensaLor.ValsaTra.Xml
         public string Width { get; set; }
 
         /// <summary>
-        /// PackedItemCollection is kept as plain text. Any child markup inside that element will
-        /// not bind to this property.
+        /// PackedItemCollection is kept as its XML element, child items included.
         /// </summary>
-        [XmlElement("PackedItemCollection")]
-        public string PackedItemCollection { get; set; }
+        [XmlAnyElement("PackedItemCollection")]
+        public XmlElement PackedItemCollection { get; set; }
 
         /// <summary>
         /// Without XmlArray the wrapper element takes the property name, UNDGCollection, with one

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
+using System.Security.Cryptography;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -158,6 +159,12 @@ namespace FensaLor.ValsaTra.Tests
             var data = eHubPasswordEncryptorDecryptor.Decrypt(token);
 
             Assert.NotEqual("CLIENT01", token);
+            using (var aes = new RijndaelManaged())
+            {
+                var decryptor = aes.CreateDecryptor(Encoding.ASCII.GetBytes("TestKeyOfThe_eHubPasswordTokens!"), Encoding.ASCII.GetBytes("TestIVOfTheToken"));
+                var encrypted = Convert.FromBase64String(token);
+                Assert.StartsWith("CLIENT01", Encoding.Unicode.GetString(decryptor.TransformFinalBlock(encrypted, 0, encrypted.Length)));
+            }
             Assert.Equal("CLIENT01", data.ClientID);
             Assert.Equal("s3cret!", data.Password);
             var incomplete = eHubPasswordEncryptorDecryptor.Encrypt(new eHubPasswordData("CLIENT01", ""));

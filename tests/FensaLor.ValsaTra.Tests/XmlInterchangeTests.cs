@@ -27,8 +27,9 @@ namespace FensaLor.ValsaTra.Tests
           <SubShipment>
             <ContainerMode><Code>LCL</Code></ContainerMode>
             <PortOfOrigin><Code>DEHAM</Code><Name>Hamburg</Name></PortOfOrigin>
+            <InsuranceValueCurrency><Code>EUR</Code></InsuranceValueCurrency>
             <PackingLineCollection>
-              <PackingLine><CountryOfOrigin><Code>DE</Code><Name>Germany</Name></CountryOfOrigin><PackType><Code>PLT</Code><Description>Pallet</Description></PackType><LengthUnit><Code>CM</Code></LengthUnit></PackingLine>
+              <PackingLine><CountryOfOrigin><Code>DE</Code><Name>Germany</Name></CountryOfOrigin><PackType><Code>PLT</Code><Description>Pallet</Description></PackType><LengthUnit><Code>CM</Code></LengthUnit><PackedItemCollection><PackedItem><Code>ITEM1</Code></PackedItem></PackedItemCollection></PackingLine>
             </PackingLineCollection>
             <TransportLegCollection>
               <TransportLeg><PortOfDischarge><Code>FRLEH</Code></PortOfDischarge><PortOfLoading><Code>DEHAM</Code></PortOfLoading><LegOrder>1</LegOrder></TransportLeg>
@@ -55,9 +56,11 @@ namespace FensaLor.ValsaTra.Tests
             var subShipment = Assert.Single(shipment.SubShipmentCollection);
             Assert.Equal("LCL", subShipment.ContainerMode.Code);
             Assert.Equal("Hamburg", subShipment.PortOfOrigin.Name);
+            Assert.Equal("EUR", subShipment.InsuranceValueCurrency.Code);
             var packingLine = Assert.Single(subShipment.PackingLineCollection);
             Assert.Equal("Germany", packingLine.CountryOfOrigin.Name);
             Assert.Equal("PLT", packingLine.PackType.Code);
+            Assert.Equal("ITEM1", packingLine.PackedItemCollection["PackedItem"].InnerText);
             var leg = Assert.Single(subShipment.TransportLegCollection);
             Assert.Equal("DEHAM", leg.PortOfLoading.Code);
             Assert.Equal("FRLEH", leg.PortOfDischarge.Code);
