@@ -19,11 +19,6 @@ namespace FensaLor.ValsaTra
         [XmlElement(ElementName = "EncryptionType", IsNullable = true)]
         public String ROEC_EncryptionType { get; set; }
 
-        
-        /// <summary>
-        /// Foreign key that links key-value rows to their configuration.
-        /// </summary>
-        public Guid? ROEK_ROEC { get; set; }
 
         /// <summary>
         /// The key-value rows hang off this configuration through ROEK_ROEC.

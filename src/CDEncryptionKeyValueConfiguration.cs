@@ -12,6 +12,11 @@ namespace FensaLor.ValsaTra
         public Guid ROEK_PK { get; set; }
 
         /// <summary>
+        /// Foreign key that links key-value rows to their configuration.
+        /// </summary>
+        public Guid? ROEK_ROEC { get; set; }
+
+        /// <summary>
         /// Key is required in the XML, while Value may be nil.
         /// </summary>
         [XmlElement(ElementName = "Key")]

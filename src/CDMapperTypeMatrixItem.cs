@@ -10,8 +10,8 @@ namespace FensaLor.ValsaTra
 	{
 		/// <summary>
 		/// Fills the enum properties from their string forms when those strings already hold
-		/// values. Enum.Parse throws for a name that is not in CDThirdPartCodeEnum, and it is
-		/// case-sensitive.
+		/// values; setting a string form later fills its enum too. Enum.Parse throws for a name
+		/// that is not in CDThirdPartCodeEnum, and it is case-sensitive.
 		/// </summary>
 		public CDMapperTypeMatrixItem()
 		{
@@ -38,14 +38,38 @@ namespace FensaLor.ValsaTra
 		public CDThirdPartCodeEnum InputThirdPartCode { get; set; }
 
 		[XmlAttribute(AttributeName = "InputThirdPartCodeString")]
-		public string ROMT_InputThirdPartCode { get; set; }
+		public string ROMT_InputThirdPartCode
+		{
+			get { return inputThirdPartCode; }
+			set
+			{
+				inputThirdPartCode = value;
+				if (!string.IsNullOrEmpty(value))
+				{
+					InputThirdPartCode = (CDThirdPartCodeEnum)System.Enum.Parse(typeof(CDThirdPartCodeEnum), value);
+				}
+			}
+		}
+		private string inputThirdPartCode;
 
 		[NotMapped]
 		[XmlAttribute(AttributeName = "OutputThirdPartCode")]
 		public CDThirdPartCodeEnum OutputThirdPartCode { get; set; }
 
 		[XmlAttribute(AttributeName = "OutputThirdPartCodeString")]
-		public string ROMT_OutputThirdPartCode { get; set; }
+		public string ROMT_OutputThirdPartCode
+		{
+			get { return outputThirdPartCode; }
+			set
+			{
+				outputThirdPartCode = value;
+				if (!string.IsNullOrEmpty(value))
+				{
+					OutputThirdPartCode = (CDThirdPartCodeEnum)System.Enum.Parse(typeof(CDThirdPartCodeEnum), value);
+				}
+			}
+		}
+		private string outputThirdPartCode;
 
 		[XmlAttribute(AttributeName = "CDMapperType")]
 		public string ROMT_MapperType { get; set; }

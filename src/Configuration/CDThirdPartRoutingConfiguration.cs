@@ -14,9 +14,8 @@ namespace FensaLor.ValsaTra.Configuration
     public class CDThirdPartRoutingConfiguration
     {
         /// <summary>
-        /// Runs before any property is assigned, so both strings are still null here and the enums
-        /// keep their default values. Code and Type must be derived from ROTP_Code and ROTP_Type
-        /// after loading.
+        /// Runs before any property is assigned, so both strings are still null here; setting
+        /// ROTP_Code or ROTP_Type later fills Code or Type.
         /// </summary>
         public CDThirdPartRoutingConfiguration()
         {
@@ -34,10 +33,11 @@ namespace FensaLor.ValsaTra.Configuration
         [ForeignKey("RouterConfiguration")]
         public Guid? ROTP_CFRO { get; set; }
         /// <summary>
-        /// Private navigation back to the parent router, used only for the foreign key mapping and
-        /// not exposed as a settable public property.
+        /// Navigation back to the parent router, used only for the foreign key mapping and left
+        /// out of the XML.
         /// </summary>
-        private CDRouterConfiguration RouterConfiguration { get; set; }
+        [XmlIgnore]
+        public CDRouterConfiguration RouterConfiguration { get; set; }
 
         #endregion
 
@@ -50,13 +50,33 @@ namespace FensaLor.ValsaTra.Configuration
         /// Stored text form of Code. It must name a CDThirdPartCodeEnum member or parsing throws.
         /// </summary>
         [XmlElement(ElementName = "CodeString")]
-        public String ROTP_Code { get; set; }
+        public String ROTP_Code
+        {
+            get { return code; }
+            set
+            {
+                code = value;
+                if (!String.IsNullOrEmpty(value))
+                    Code = (CDThirdPartCodeEnum)System.Enum.Parse(typeof(CDThirdPartCodeEnum), value);
+            }
+        }
+        private String code;
 
         [NotMapped]
         [XmlElement(ElementName = "RoutingType")]
         public CDThirdPartRoutingTypeEnum Type { get; set; }
         [XmlElement(ElementName = "RoutingTypeString")]
-        public String ROTP_Type { get; set; }
+        public String ROTP_Type
+        {
+            get { return type; }
+            set
+            {
+                type = value;
+                if (!String.IsNullOrEmpty(value))
+                    Type = (CDThirdPartRoutingTypeEnum)System.Enum.Parse(typeof(CDThirdPartRoutingTypeEnum), value);
+            }
+        }
+        private String type;
 
         [XmlElement(ElementName = "InputFTPFolderPath", IsNullable = false)]
         public string ROTP_InputFTPFolderPath { get; set; }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.ComponentModel.DataAnnotations;
@@ -26,8 +27,8 @@ namespace FensaLor.ValsaTra.DbConfig
 
         /// <summary>
         /// Rebuilds a T from the stored rows. T needs a public parameterless constructor. Rows
-        /// whose name matches no property are skipped, and values are assigned as strings, so a
-        /// property of any other type throws on SetValue.
+        /// whose name matches no property are skipped, and each value is converted from its string
+        /// to the property's type; a null value stays null.
         /// </summary>
         public T LoadObj()
         {
@@ -43,7 +44,7 @@ namespace FensaLor.ValsaTra.DbConfig
                     PropertyInfo classTypeProperty = classTypeProperties.FirstOrDefault(p => p.Name == xmlItem.DXI_PropertyName);
                     if (classTypeProperty != null)
                     {
-                        classTypeProperty.SetValue(xmlItemClassObj, xmlItem.DXI_PropertyValue, null);
+                        classTypeProperty.SetValue(xmlItemClassObj, xmlItem.DXI_PropertyValue == null ? null : TypeDescriptor.GetConverter(classTypeProperty.PropertyType).ConvertFromString(xmlItem.DXI_PropertyValue), null);
                     }
                 }
             }
@@ -53,7 +54,7 @@ namespace FensaLor.ValsaTra.DbConfig
 
         /// <summary>
         /// Replaces XmlItemList with one row for each public property of T. A null property value
-        /// makes ToString throw.
+        /// is stored as a null value.
         /// </summary>
         public void ToDatabase(T obj)
         {
@@ -73,7 +74,7 @@ namespace FensaLor.ValsaTra.DbConfig
                 DbXmlItem xmlItem = new DbXmlItem();
                 xmlItem.DXI_PropertyName = classTypeProperty.Name;
                 xmlItem.DXI_PropertyType = classTypeProperty.PropertyType.ToString();
-                xmlItem.DXI_PropertyValue = classTypeProperty.GetValue(obj).ToString();
+                xmlItem.DXI_PropertyValue = classTypeProperty.GetValue(obj)?.ToString();
                 XmlItemList.Add(xmlItem);
             }
 

@@ -90,7 +90,7 @@ namespace FensaLor.ValsaTra.Tests
         {
             var constants = new SISAApplicationsConstantes { Environment = "T", NatcoOrgKey = "ORG", NatcoTraderNumber = "123", SisaDeclareITApplicationExportName = "EXP",
                 SisaDeclareITApplicationExportVersion = "1", SisaDeclareITApplicationImportName = "IMP", SisaDeclareITApplicationImportVersion = "2",
-                SisaTransitITApplicationName = "NCTS", SisaTransitITApplicationVersion = "3", CodeEa = "EA", CodeNcts = "NC" };
+                SisaTransitITApplicationName = "NCTS", SisaTransitITApplicationVersion = "3", CodeNcts = "NC" };
 
             var stored = new DbExternalSystemConst<SISAApplicationsConstantes>("SisaDeclareIT", "OWNER", constants);
             stored.ToDatabase(constants);
@@ -103,6 +103,15 @@ namespace FensaLor.ValsaTra.Tests
             Assert.Equal("System.String", stored.XmlItemList[0].DXI_PropertyType);
             Assert.Equal("123", rebuilt.NatcoTraderNumber);
             Assert.Equal("NC", rebuilt.CodeNcts);
+            Assert.Null(rebuilt.CodeEa);
+            var output = new CDAR09Output { Id = Guid.NewGuid(), FullyPaidDate = new DateTime(2024, 5, 6), Succeded = true, PaidAmount = 12.5m };
+            var storedOutput = new DbExternalSystemConst<CDAR09Output>("AR077", "OWNER", output);
+            storedOutput.ToDatabase(output);
+            var rebuiltOutput = storedOutput.LoadObj();
+            Assert.Equal(output.Id, rebuiltOutput.Id);
+            Assert.Equal(output.FullyPaidDate, rebuiltOutput.FullyPaidDate);
+            Assert.True(rebuiltOutput.Succeded);
+            Assert.Equal(12.5m, rebuiltOutput.PaidAmount);
             Assert.ThrowsAny<ArgumentException>(() => new DbExternalSystemConst<SISAApplicationsConstantes>("Unknown", "OWNER", constants));
             Assert.Throws<ArgumentNullException>(() => new DbExternalSystemConst<SISAApplicationsConstantes>(null, "OWNER", constants));
         }
@@ -122,11 +131,12 @@ namespace FensaLor.ValsaTra.Tests
   <EdiEnterprise Code=""ENT"" Name=""Enterprise"" />
   <CompanyInformationConfigurationSet><CompanyInformationConfiguration CompanyCode=""FR1"" AccountingSystem=""Sage1000"" IsAR077Activated=""true"" /></CompanyInformationConfigurationSet>
   <ThirdParts><ThirdPartRoutingConfiguration>
-    <Code>SisaDeclareIT</Code><RoutingType>DecodingFlow</RoutingType><InputFTPFolderPath>/in</InputFTPFolderPath>
+    <CodeString>SisaDeclareIT</CodeString><RoutingType>DecodingFlow</RoutingType><InputFTPFolderPath>/in</InputFTPFolderPath>
     <InputRoutingConfiguration><MultipleMatchingCriteriaSet><MultipleMatchingCriteria><MatchingCriteriaSet>
       <MatchingCriteria ParentType=""CDUniversalCompany""><PropertyValueNameSet><PropertyValueName>Code</PropertyValueName></PropertyValueNameSet></MatchingCriteria>
     </MatchingCriteriaSet></MultipleMatchingCriteria></MultipleMatchingCriteriaSet></InputRoutingConfiguration>
   </ThirdPartRoutingConfiguration></ThirdParts>
+  <MapperTypeMatrix><MapperTypeMatrixItem InputThirdPartCodeString=""CW"" OutputThirdPartCodeString=""SisaTransit"" /></MapperTypeMatrix>
   <ExporterBusinessParameters><AccountingSystemSetForTCChargeCode>Sage300</AccountingSystemSetForTCChargeCode><CassInvoiceRecognitionPattern>^CASS</CassInvoiceRecognitionPattern></ExporterBusinessParameters>
 </RouterConfiguration>");
 
@@ -142,6 +152,9 @@ namespace FensaLor.ValsaTra.Tests
             var thirdPart = Assert.Single(router.ThirdParts);
             Assert.Equal(CDThirdPartCodeEnum.SisaDeclareIT, thirdPart.Code);
             Assert.Equal(CDThirdPartRoutingTypeEnum.DecodingFlow, thirdPart.Type);
+            var matrixItem = Assert.Single(router.MapperTypeMatrix);
+            Assert.Equal(CDThirdPartCodeEnum.CW, matrixItem.InputThirdPartCode);
+            Assert.Equal(CDThirdPartCodeEnum.SisaTransit, matrixItem.OutputThirdPartCode);
             Assert.Equal("Code", thirdPart.InputRoutingConfiguration.MultipleMatchingCriteriaSet[0].MatchingCriteriaSet[0].PropertyValueNameSet[0]);
             Assert.Equal(CDAccountingSystemEnum.Sage300, Assert.Single(router.ExporterBusinessParameters.AccountingSystemSetForTCChargeCodeSet));
             Assert.Equal("ABX1", new CDLovMappingIdentifier("x1", "ab").Key);
