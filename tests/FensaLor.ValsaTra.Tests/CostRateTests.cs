@@ -150,7 +150,7 @@ namespace FensaLor.ValsaTra.Tests
             Assert.Equal("USD", rate.Currency.Code);
             Assert.Equal("EUR", rates[1].Currency.Code);
             Assert.Equal("CARRIER1", rate.Supplier.Code);
-            Assert.Equal(new DateTime(2024, 1, 1).ToShortDateString(), rate.RateStartDate);
+            Assert.Equal("2024-01-01T00:00:00", rate.RateStartDate);
             var line = rate.RateLinesCollection[0];
             Assert.Equal("OFR", line.AccChargeCode.Code);
             Assert.Equal("FR1", line.AccChargeCode.GlbCompany.Code);

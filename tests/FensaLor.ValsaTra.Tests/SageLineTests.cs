@@ -59,7 +59,7 @@ namespace FensaLor.ValsaTra.Tests
             var columns = clone.ToFlatLine(CultureInfo.InvariantCulture, ';').Split(';');
 
             Assert.Equal("A", columns[11]);
-            Assert.Equal("-20.5".PadRight(10), columns[13]);
+            Assert.Equal("20.5".PadRight(10), columns[13]);
             Assert.Equal("12.34".PadRight(10), columns[14]);
             Assert.Equal("USD", columns[5]);
             Assert.Equal("D", columns[15]);
@@ -68,7 +68,7 @@ namespace FensaLor.ValsaTra.Tests
             Assert.Equal("SECT1".PadRight(20), columns[20]);
             Assert.Equal("G", line.ToFlatLine(CultureInfo.InvariantCulture, ';').Split(';')[11]);
             clone.SetAnalyticFields("AXE2", "SECT2", Consts, "", null, "", "");
-            Assert.Equal("-20.5", clone.Sage1000RecordFieldSet[13].Value);
+            Assert.Equal("20.5", clone.Sage1000RecordFieldSet[13].Value);
             Assert.Equal("D", clone.Sage1000RecordFieldSet[15].Value);
             Assert.Equal(100m, line.GetOsAmountTotal());
             Assert.Equal(70m, new[] { line, Line(-30m, -25m) }.GetOsAmountTotal());
@@ -107,6 +107,7 @@ namespace FensaLor.ValsaTra.Tests
 
             Assert.Equal(Padded(sage.Sage1000RecordFieldSet), sage.ToFlatLine(CultureInfo.InvariantCulture, ';').Split(';'));
             Assert.Contains("True    ", sage.ToFlatLine(CultureInfo.InvariantCulture, ';').Split(';'));
+            Assert.Equal(new[] { "V13", "V14", "V15", "V16" }, sage.ToFlatLine(CultureInfo.InvariantCulture, ';').Split(';').Skip(12).Take(4).Select(c => c.TrimEnd()));
             var columns = melrinia.ToFlatLine(CultureInfo.InvariantCulture, '|').Split('|');
             Assert.Equal(17, columns.Length);
             Assert.Equal(Padded(melrinia.Sage1000RecordFieldSet), columns);
@@ -124,6 +125,16 @@ namespace FensaLor.ValsaTra.Tests
             };
 
             Assert.Equal("P1;1;01/03/2024;CUST;706000;INV-1;Freight;100,12;20,02;1;2;120,15;EUR;C1", line.ToFlatLine(French, ';'));
+            var current = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.StartsWith("P1;1;01/03/2024;", line.ToFlatLine(French, ';'));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = current;
+            }
         }
 
         [Fact]

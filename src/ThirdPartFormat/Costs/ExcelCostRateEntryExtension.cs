@@ -71,8 +71,9 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Costs
                              Publisher = new FensaLor.ValsaTra.Cargowise.GeneratedClass.NativeRateRateEntryPublisher() { Code = a.excelCostRateEntry.Publisher },
                              QuotePageIncoTerm = a.excelCostRateEntry.QuotePageIncoterm,
                              RateCategory = a.excelCostRateEntry.RateCategory,
-                             RateEndDate = a.excelCostRateEntry.EndValidityDate.ToShortDateString(),
-                             RateStartDate = a.excelCostRateEntry.StartValidityDate.ToShortDateString(),
+                             // Sortable ISO 8601 layout, whatever the machine's culture.
+                             RateEndDate = a.excelCostRateEntry.EndValidityDate.ToString("s"),
+                             RateStartDate = a.excelCostRateEntry.StartValidityDate.ToString("s"),
                              RefContainer = new FensaLor.ValsaTra.Cargowise.GeneratedClass.NativeRateRateEntryRefContainer() { Code = a.excelCostRateEntry.RefContainer },
                              ServiceLevel_NI = new FensaLor.ValsaTra.Cargowise.GeneratedClass.NativeRateRateEntryServiceLevel_NI() { Code = a.excelCostRateEntry.ServiceLevel_NI },
                              Supplier = new FensaLor.ValsaTra.Cargowise.GeneratedClass.NativeRateRateEntrySupplier() { Code = a.excelCostRateEntry.Supplier },

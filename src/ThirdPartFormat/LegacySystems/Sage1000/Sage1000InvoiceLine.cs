@@ -122,12 +122,12 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.LegacySystems.Sage1000
             //the montant de devise de tenue de compte represent the amount in local currance for an analytic field
             if (!string.IsNullOrEmpty(localAmount))
             {
-                // Rounded to 2 places with banker's rounding. The value is written with its sign
-                // and in the current culture, unlike the constructor, which writes it unsigned.
+                // Rounded to 2 places with banker's rounding. Like the constructor, the value is
+                // written unsigned and in the current culture; Sens gives the direction.
                 var amount = Math.Round(Convert.ToDecimal(localAmount, ciLocal), 2);
                 // InitialValue is left unchanged, so GetLocalAmountTotal still reports the amount
                 // given to the constructor.
-                Sage1000RecordFieldSet.First(r => r.FieldName == "MontantDeviseDeTenueDeCompte").Value = amount.ToString();
+                Sage1000RecordFieldSet.First(r => r.FieldName == "MontantDeviseDeTenueDeCompte").Value = Math.Abs(amount).ToString();
             }
             // An empty or null amount keeps the constructor value. The same applies to currency
             // and Sens below.
@@ -136,7 +136,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.LegacySystems.Sage1000
                 var amount = Math.Round(Convert.ToDecimal(osAmount, ciLocal), 2);
                 // InitialValue is not updated here either, so GetOsAmountTotal still reports the
                 // amount given to the constructor.
-                Sage1000RecordFieldSet.First(r => r.FieldName == "MontantDeviseTransaction").Value = amount.ToString();
+                Sage1000RecordFieldSet.First(r => r.FieldName == "MontantDeviseTransaction").Value = Math.Abs(amount).ToString();
             }
             if (!string.IsNullOrEmpty(osCurrency))
             {

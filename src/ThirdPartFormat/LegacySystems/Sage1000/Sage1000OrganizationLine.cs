@@ -195,6 +195,24 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.LegacySystems.Sage1000
                     },
                 new Sage1000RecordField()
                     {
+                        FieldName = "contactFirstName",
+                        FieldDescription = "",
+                        Position = 14,
+                        Length = 60,
+                        DefaultValue = "",
+                        Value =contactFirstName
+                    },
+                new Sage1000RecordField()
+                    {
+                        FieldName = "contactMail",
+                        FieldDescription = "",
+                        Position = 15,
+                        Length = 30,
+                        DefaultValue = "",
+                        Value =contactMail
+                    },
+                new Sage1000RecordField()
+                    {
                         FieldName = "thirdPartCategory",
                         FieldDescription = "",
                         Position = 14,

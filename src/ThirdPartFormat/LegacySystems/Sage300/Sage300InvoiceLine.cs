@@ -93,7 +93,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.LegacySystems.Sage300
             var returnString = string.Empty;
 
             //concate all values
-            returnString = SageProjectNumber + separator + TransType + separator + Date.ToString("dd/MM/yyyy") + separator
+            returnString = SageProjectNumber + separator + TransType + separator + Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + separator
                  + CompanyCode + separator + GlCode + separator + InvoiceNumber + separator + ItemDescription + separator + Math.Round(NetAmount, 2).ToString(cultureInfo) + separator + 
                  Math.Round(TaxAmount, 2).ToString(cultureInfo) + separator + ItemTaxClass + separator +
                  CompanyTaxClass + separator + Math.Round(GrossAmount, 2).ToString(cultureInfo) + separator + InvoiceCurrency + separator + ConsoInvoiceNumber;
