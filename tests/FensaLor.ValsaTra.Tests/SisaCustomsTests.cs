@@ -37,6 +37,7 @@ namespace FensaLor.ValsaTra.Tests
             }
             Assert.Equal(1, fields[0].Position);
             Assert.Equal(fields.Last().Position + fields.Last().Length - 1, record.ToFlatLine().Length);
+            Assert.Equal(record.RecordLength, record.ToFlatLine().Length);
         }
 
         [Fact]
@@ -45,7 +46,7 @@ namespace FensaLor.ValsaTra.Tests
             var declaration = new ELRITROCustomsDeclaration(Constants)
             {
                 DeclarationType = DeclarationTypeEnum.IMP, PortOfOrigin = "DEHAM", TransportMode = "SEA", ContainerMode = "FCL", Incoterm = "FOB",
-                ImporterName = "Importer SA", ConsigneeName = "Consignee AG", ConsigneeCountryCode = "CH", NumberOfPackages = "3", GoodsDescription = "Machine parts"
+                ImporterName = "Importer SA, a name longer than its field", ConsigneeName = "Consignee AG", ConsigneeCountryCode = "CH", NumberOfPackages = "3", GoodsDescription = "Machine parts"
             };
 
             var file = declaration.ToSISADeclarationFormatFile();
@@ -62,7 +63,7 @@ namespace FensaLor.ValsaTra.Tests
             Assert.Equal("FOB", At(file.DHD, 681));
             Assert.Equal("CH", At(file.DHE, 11));
             Assert.Equal("CON", At(file.ADR_List[0], 11));
-            Assert.Equal("Importer SA".PadRight(35), At(file.ADR_List[0], 32));
+            Assert.Equal("Importer SA, a name longer than its", At(file.ADR_List[0], 32));
             Assert.Equal("Consignee AG".PadRight(35), At(file.ADR_List[1], 32));
             Assert.Equal("ACS", At(file.ADR_List[3], 11));
             Assert.StartsWith("3", At(file.PAC, 13).TrimStart('0'));
@@ -125,9 +126,11 @@ namespace FensaLor.ValsaTra.Tests
             Assert.Equal("DE", At(file.EAH, 24));
             Assert.Equal("CH", At(file.EAH, 26));
             Assert.Equal(189, file.EAH.ToFlatLine().Length);
+            Assert.Equal("02", At(file.EAH, 1));
             Assert.Equal("CSE", At(file.ADR_List[1], 11));
             Assert.Equal(2, file.GOSList.Count);
             Assert.StartsWith("Parts PLT", At(file.GOSList[0], 31));
+            Assert.Equal(new string(' ', 10), At(file.GOSList[0], 327));
             Assert.Equal(new[] { "PX" }, file.GOSList[0].EPAList.Select(e => At(e, 11).Trim()));
             Assert.Equal(new[] { "CT" }, file.GOSList[1].EPAList.Select(e => At(e, 11).Trim()));
             Assert.Equal("5", At(file.GOSList[1].EPAList[0], 13).TrimStart('0').Trim());

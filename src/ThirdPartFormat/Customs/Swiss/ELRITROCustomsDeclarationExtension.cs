@@ -398,7 +398,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
                     sisaOptfieldGOS.Value = string.Empty;
 
                     sisaOptfieldGOS = gosRecord.RecordFieldSet.First(r => 327 == r.Position);
-                    sisaOptfieldGOS.Value = "0123456789";
+                    sisaOptfieldGOS.Value = string.Empty;
 
                     sisaOptfieldGOS = gosRecord.RecordFieldSet.First(r => 337 == r.Position);
                     sisaOptfieldGOS.Value = string.Empty;

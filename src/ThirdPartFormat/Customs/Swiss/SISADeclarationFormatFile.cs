@@ -69,7 +69,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
                 RecordName = "99END",
                 RecordDescription = "End Record",
                 Required = true,
-                RecordLength = 41
+                RecordLength = 19
             };
 
 

@@ -22,8 +22,8 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
         public int RecordLength { get; set; }
 
         /// <summary>
-        /// Returns the fields in list order. RecordLength is not checked against the result, and
-        /// longer values are not cut.
+        /// Returns the fields in list order. RecordLength is not checked against the result; a
+        /// value longer than its field is cut to the field's Length.
         /// </summary>
         public string ToFlatLine()
         {
@@ -48,6 +48,10 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
                         // For example, "AB" with Length 4 becomes "AB  ".
                         value = value.PadRight(item.Length, ' ');
                     }
+                }
+                if (value.Length > item.Length)
+                {
+                    value = value.Substring(0, item.Length);
                 }
                 flatLine += value;
             }

@@ -20,9 +20,8 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
             // Address records are optional, unlike the header, goods item and closing records,
             // which set Required to true.
             this.Required = false;
-            // RecordLength says 266, yet the last field listed starts at 549 with length 35 and so
-            // reaches column 583; the field list and this length do not agree.
-            this.RecordLength = 266;
+            // The last field listed starts at 549 with length 35 and so reaches column 583.
+            this.RecordLength = 583;
             // Positions are 1-based columns, and each field normally starts where the previous one
             // ends (Position plus Length), e.g. 11 + 3 = 14 for the MCID after the address type.
             this.RecordFieldSet = new List<SisaRecordField>

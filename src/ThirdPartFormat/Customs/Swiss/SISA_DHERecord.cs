@@ -15,9 +15,8 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
         {
             // Optional, so a declaration can be written without this record.
             this.Required = false;
-            // The last field ends at column 269 (269 + 1 - 1), while RecordLength says 266, so the
-            // listed fields run 3 columns past the declared length.
-            this.RecordLength = 266;
+            // The last field ends at column 269 (269 + 1 - 1).
+            this.RecordLength = 269;
             this.RecordFieldSet = new List<SisaRecordField>
             {
                 new SisaRecordField

@@ -24,12 +24,12 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
             {
                 new SisaRecordField
                     {
-                        // Unlike the other records this level field has no fixed Value and is left
-                        // empty by default, and the field names use the EAH prefix instead of DHD.
+                        // The field names use the EAH prefix instead of DHD.
                         FieldDescription = "Recordlevel",
                         FieldName = "EAHrecL",
                         Position = 1,
-                        Length = 2
+                        Length = 2,
+                        Value = "02"
                     },
                 new SisaRecordField
                     {

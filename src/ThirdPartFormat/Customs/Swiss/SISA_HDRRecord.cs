@@ -10,7 +10,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
         {
             // The header is mandatory and has a fixed record level of "00".
             this.Required = true;
-            this.RecordLength = 41;
+            this.RecordLength = 66;
 
             this.RecordFieldSet = new System.Collections.Generic.List<SisaRecordField>
             {

@@ -63,7 +63,7 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Customs.Swiss
                 RecordName = "99END",
                 RecordDescription = "End Record",
                 Required = true,
-                RecordLength = 41
+                RecordLength = 19
             };
         }
     }
