@@ -56,7 +56,7 @@ namespace FensaLor.ValsaTra.Cargowise
 			PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
 			if (propertyChanged == null)
 				return;
-			propertyChanged((object)this, new PropertyChangedEventArgs(propertyName));
+			propertyChanged(this, new PropertyChangedEventArgs(propertyName));
 		}
 	}
 }

@@ -61,8 +61,7 @@ namespace FensaLor.ValsaTra.Cargowise
         #region General Methods
         public override int Read(byte[] buffer, int offset, int count)
         {
-            int bytesRead = 0;
-            bytesRead = stm.Read(buffer, offset, count);
+            int bytesRead = stm.Read(buffer, offset, count);
             // The bytes read stand from offset to end; translation and removal keep to them.
             int end = offset + bytesRead;
 

@@ -21,8 +21,7 @@ namespace FensaLor.ValsaTra.Cargowise
                 byte[] bytes = Encoding.Default.GetBytes(data);
 
                 // convert the byte array into a string
-                var result = BitConverter.ToString(hashProvider.ComputeHash(bytes));
-                return result;
+                return BitConverter.ToString(hashProvider.ComputeHash(bytes));
             }
         }  
 

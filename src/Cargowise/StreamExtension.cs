@@ -23,10 +23,10 @@ namespace FensaLor.ValsaTra.Cargowise
             int ReadBufferSize = 1024 * 1024;
             byte[] buffer = new byte[ReadBufferSize];
             sourceStream.Seek(0, SeekOrigin.Begin);
-            long size = sourceStream.Read(buffer, 0, ReadBufferSize);
+            int size = sourceStream.Read(buffer, 0, ReadBufferSize);
             while (size > 0)
             {
-                compressor.Write(buffer, 0, (int)size);
+                compressor.Write(buffer, 0, size);
                 size = sourceStream.Read(buffer, 0, ReadBufferSize);
             }
             // Must close before returning, because this writes the final block and gzip trailer.
@@ -47,14 +47,14 @@ namespace FensaLor.ValsaTra.Cargowise
 
             GZipStream deCompressor = new GZipStream(sourceStream, CompressionMode.Decompress, true);
 
-            long readedSize = deCompressor.Read(buffer, 0, ReadBufferSize);
+            int readedSize = deCompressor.Read(buffer, 0, ReadBufferSize);
             while (readedSize > 0)
             {
-                outputstream.Write(buffer, 0, (int)readedSize);
+                outputstream.Write(buffer, 0, readedSize);
                 outputstream.Flush();
                 readedSize = deCompressor.Read(buffer, 0, ReadBufferSize);
             }
-            outputstream.Write(buffer, 0, (int)readedSize);
+            outputstream.Write(buffer, 0, readedSize);
             outputstream.Flush();
             outputstream.Position = 0;
             deCompressor.Close();

@@ -114,12 +114,12 @@ namespace FensaLor.ValsaTra.Cargowise
       {
         throw new Exception("The buffer has not got enough posidtion to be replaced");
       }
-      var replexts = this.replacementText.ToCharArray();
+      var replacementChars = this.replacementText.ToCharArray();
       for (int i = 0; i < replacementLength; i++)
       {
         // Convert.ToByte throws OverflowException for characters above U+00FF, so the text must be
         // single-byte.
-        buffer[startLocationInBuffer + i] = Convert.ToByte(replexts[offset + i]);
+        buffer[startLocationInBuffer + i] = Convert.ToByte(replacementChars[offset + i]);
       }
     }
 
@@ -142,23 +142,23 @@ namespace FensaLor.ValsaTra.Cargowise
 
     public override long Seek(long offset, System.IO.SeekOrigin origin)
     {
-      long test = -1;
+      long newPosition = -1;
 
       switch (origin)
       {
         case System.IO.SeekOrigin.Begin:
-          test = offset;
+          newPosition = offset;
           break;
         case System.IO.SeekOrigin.Current:
-          test = Position + offset;
+          newPosition = Position + offset;
           break;
       }
 
       // Only a seek to the current position succeeds, for example Seek(0, Begin) before the first
       // read.
-      if (test == Position)
+      if (newPosition == Position)
       {
-        return test;
+        return newPosition;
       }
       else
       {

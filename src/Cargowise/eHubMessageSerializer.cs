@@ -94,8 +94,7 @@ namespace FensaLor.ValsaTra.Cargowise
                     }
                 }
             }
-            var message2 = result.ToArray();
-            return message2;
+            return result.ToArray();
         }
 
         private Stream GetContentStream(XmlReader xmlReader)
