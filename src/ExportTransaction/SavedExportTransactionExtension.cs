@@ -64,7 +64,7 @@ namespace FensaLor.ValsaTra.ExportTransaction
         /// </summary>
         public static IEnumerable<SavedExportTransactionWarning> ToExportTransactionWarningSet(this IEnumerable<SavedExportTransaction> exportTransactionSet, string code, string message)
         {
-            return exportTransactionSet == null ? null : exportTransactionSet.Select(CDExportTransaction => CDExportTransaction.ToExportTransactionWarning(code, message));
+            return exportTransactionSet == null ? null : exportTransactionSet.Select(exportTransaction => exportTransaction.ToExportTransactionWarning(code, message));
         }
 
         /// <summary>
