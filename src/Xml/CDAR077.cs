@@ -18,17 +18,17 @@ namespace FensaLor.ValsaTra.Xml
         /// Lazy: the keys are built only when enumerated. A null set throws at once, and a null
         /// item throws during enumeration.
         /// </summary>
-        public static IEnumerable<TransactionUnicityKey> GetTransactionUnicityKeySet(this IEnumerable<CDAR077> CDar077Set)
+        public static IEnumerable<TransactionUnicityKey> GetTransactionUnicityKeySet(this IEnumerable<CDAR077> ar077Set)
         {
-            return CDar077Set.Select(a => a.GetTransactionUnicityKey());
+            return ar077Set.Select(a => a.GetTransactionUnicityKey());
         }
-        public static TransactionUnicityKey GetTransactionUnicityKey(this CDAR077 CDar077)
+        public static TransactionUnicityKey GetTransactionUnicityKey(this CDAR077 ar077)
         {
             // The key is made from the job transaction number, the ledger and the org code, in
             // that order; records matching on all three share a key.
-            return new TransactionUnicityKey(CDar077.JobTransactionNumber,
-                                             CDar077.ACDedger,
-                                             CDar077.OrgCode);
+            return new TransactionUnicityKey(ar077.JobTransactionNumber,
+                                             ar077.ACDedger,
+                                             ar077.OrgCode);
         }
     }
     /// <summary>

@@ -23,19 +23,19 @@ namespace FensaLor.ValsaTra.Xml
         /// properties so the values read in are kept after later edits. A null batch or missing
         /// collection is a no-op.
         /// </summary>
-        public static void Initialize(this CDUniversalTransactionBatch CDTransactionBatch)
+        public static void Initialize(this CDUniversalTransactionBatch universalTransactionBatch)
         {
-            if (CDTransactionBatch != null && CDTransactionBatch.TransactionBatch != null && CDTransactionBatch.TransactionBatch.TransactionCollection != null)
+            if (universalTransactionBatch != null && universalTransactionBatch.TransactionBatch != null && universalTransactionBatch.TransactionBatch.TransactionCollection != null)
             {
                 // Transactions with both numbers null are skipped, so their NonModified values
                 // keep whatever they held before.
-                var updatedTransactionSet = CDTransactionBatch.TransactionBatch.TransactionCollection.Where(t => t.Number != null || t.JobInvoiceNumber != null);
+                var updatedTransactionSet = universalTransactionBatch.TransactionBatch.TransactionCollection.Where(t => t.Number != null || t.JobInvoiceNumber != null);
                 // Where is lazy, so the filter is evaluated here, against the collection as it is
                 // at this point.
-                foreach (var updatedTransction in updatedTransactionSet)
+                foreach (var updatedTransaction in updatedTransactionSet)
                 {
-                    updatedTransction.TransactionNumberNonModified = updatedTransction.Number;
-                    updatedTransction.JobInvoiceNumberNonModified = updatedTransction.JobInvoiceNumber;
+                    updatedTransaction.TransactionNumberNonModified = updatedTransaction.Number;
+                    updatedTransaction.JobInvoiceNumberNonModified = updatedTransaction.JobInvoiceNumber;
                 }
             }
         }

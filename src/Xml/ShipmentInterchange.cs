@@ -667,13 +667,13 @@ namespace FensaLor.ValsaTra.Xml.UniversalXml
         /// UniversalEventCode and EventReference are not used here: the event code is always DDI
         /// and the time is taken when the event is built.
         /// </summary>
-        public static IEnumerable<CDUniversalEvent> CreateXUEFromDocumentSet(IEnumerable<CreateXUEFromDocumentRequest> CreateXUEFromDocumentRequestSet)
+        public static IEnumerable<CDUniversalEvent> CreateXUEFromDocumentSet(IEnumerable<CreateXUEFromDocumentRequest> createXUEFromDocumentRequestSet)
         {
             // The list is filled eagerly, so every stream has been read and encoded before this
             // method returns, not while the caller enumerates.
             List<CDUniversalEvent> result = new List<CDUniversalEvent>();
 
-            foreach (CreateXUEFromDocumentRequest createXUEFromDocumentRequest in CreateXUEFromDocumentRequestSet)
+            foreach (CreateXUEFromDocumentRequest createXUEFromDocumentRequest in createXUEFromDocumentRequestSet)
             {
                 // Requests with no DocumentStream are passed over without a word, so the result
                 // can hold fewer events than there were requests. An empty input set gives an
