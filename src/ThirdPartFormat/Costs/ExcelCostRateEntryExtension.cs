@@ -181,9 +181,6 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Costs
             // The ContainerMode mapping is required for every row, because the container mode
             // drives the rate category and mode below.
             var containerModeCostRateEntryEntity = costRateEntryConfiguration.CostRateEntryEntityConfigurationSet.FirstOrDefault(c => c.GenericHeader == GenericCostRateEntryEntity.ContainerMode.ToString());
-            // Entries are collected in a separate list and assigned to result only after all rows
-            // succeed, so an exception on any row leaves the caller with no partial list.
-            List<ExcelCostRateEntry> excelCostRateEntrySet2 = new List<ExcelCostRateEntry>();
             foreach (DataRow dataRow in dataRowSet)
             {
                 // A new line list per row keeps each entry's rate lines separate from those of
@@ -256,10 +253,9 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Costs
                 };
                 // Rows are added in sheet order, which is the order the entries are later
                 // converted and sent.
-                excelCostRateEntrySet2.Add(excelCostRateEntry);
+                result.Add(excelCostRateEntry);
             }
 
-            result = excelCostRateEntrySet2;
             return result;
         }
 

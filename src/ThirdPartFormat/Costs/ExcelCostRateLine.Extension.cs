@@ -109,9 +109,6 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.Costs
 
                 excelCostRateLineList.Add(excelCostRateLine);
             }
-            // Assigning the parameter has no effect outside this method; callers must use the
-            // returned list.
-            excelCostRateLineSet = excelCostRateLineList;
             return excelCostRateLineList;
         }
 

@@ -89,18 +89,13 @@ namespace FensaLor.ValsaTra.ThirdPartFormat.LegacySystems.Sage300
         /// <returns></returns>
         public string ToFlatLine(CultureInfo cultureInfo, char separator)
         {
-            // The initial value is always overwritten below.
-            var returnString = string.Empty;
-
             //concate all values
-            returnString = SageProjectNumber + separator + TransType + separator + Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + separator
+            // 14 values joined by 13 separators, with no line terminator. The caller adds the line
+            // break.
+            return SageProjectNumber + separator + TransType + separator + Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + separator
                  + CompanyCode + separator + GlCode + separator + InvoiceNumber + separator + ItemDescription + separator + Math.Round(NetAmount, 2).ToString(cultureInfo) + separator + 
                  Math.Round(TaxAmount, 2).ToString(cultureInfo) + separator + ItemTaxClass + separator +
                  CompanyTaxClass + separator + Math.Round(GrossAmount, 2).ToString(cultureInfo) + separator + InvoiceCurrency + separator + ConsoInvoiceNumber;
-
-            // 14 values joined by 13 separators, with no line terminator. The caller adds the line
-            // break.
-            return returnString;
         }
         #endregion
     }
